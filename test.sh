@@ -7,10 +7,19 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 
 dotnet build tests -c Release -nologo -v quiet || exit 1
+mkdir -p stubs/bin
+gcc -shared -fPIC -o stubs/bin/ptyshim.so stubs/ptyshim.c -ldl || exit 1
+
+# The device stand-in, whose port and log the tests read from the environment.
+export DEVICE_PORT=/dev/ttyUSB0 DEVICE_LOG=$(mktemp)
+python3 stubs/device.py "$DEVICE_PORT" "$DEVICE_LOG" &
+device=$!
+trap 'kill $device; rm -f "$DEVICE_LOG"' EXIT
+while [ ! -e "$DEVICE_PORT" ] && kill -0 $device; do sleep 0.1; done
 
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 output=$(mktemp)
-mono "$runner" tests/bin/Release/net48/AVDevMgmtSDMB01.Tests.dll -parallel none | tee "$output"
+LD_PRELOAD="$PWD/stubs/bin/ptyshim.so" mono "$runner" tests/bin/Release/net48/AVDevMgmtSDMB01.Tests.dll -parallel none | tee "$output"
 status=${PIPESTATUS[0]}
 
 # The runner's summary: "Total: N, Errors: E, Failed: F, Skipped: K".

@@ -1,9 +1,25 @@
 using System;
+using System.IO;
+using System.IO.Ports;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace AVDevMgmtSDMB01.Tests
 {
+	/// <summary>
+	/// The device stand-in that ./test.sh starts: its port and the log of the commands it received.
+	/// </summary>
+	static class Device
+	{
+		public static readonly string Port = Environment.GetEnvironmentVariable("DEVICE_PORT");
+
+		public static string[] Received()
+		{
+			return File.ReadAllLines(Environment.GetEnvironmentVariable("DEVICE_LOG"));
+		}
+	}
+
 	/// <summary>
 	/// The main window as Program creates it, shown, with its private controls reached by reflection.
 	/// </summary>
@@ -12,6 +28,7 @@ namespace AVDevMgmtSDMB01.Tests
 		public const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
 		public readonly frmMain Form = new frmMain();
+		private int read;
 
 		public MainWindow()
 		{
@@ -22,6 +39,64 @@ namespace AVDevMgmtSDMB01.Tests
 		public T Get<T>(string name)
 		{
 			return (T)typeof(frmMain).GetField(name, Private).GetValue(this.Form);
+		}
+
+		/// <summary>
+		/// Chooses the stand-in's port and connects; replies left unread by an earlier window are dropped.
+		/// </summary>
+		public void Connect()
+		{
+			this.Get<ComboBox>("cbCOMPort").SelectedItem = Device.Port;
+			this.Get<CheckBox>("btnConnection").Checked = true;
+			this.Get<SerialPort>("serial").DiscardInBuffer();
+			this.read = Device.Received().Length;
+		}
+
+		public void Set(string field, decimal value)
+		{
+			this.Get<NumericUpDown>(field).Value = value;
+		}
+
+		/// <summary>
+		/// Clicks a button, showing the tab page it stands on first.
+		/// </summary>
+		public void Click(string button)
+		{
+			Button control = this.Get<Button>(button);
+			if (control.Parent is TabPage)
+				this.Get<TabControl>("tcTools").SelectedTab = (TabPage)control.Parent;
+			control.PerformClick();
+		}
+
+		/// <summary>
+		/// The next command that the stand-in received.
+		/// </summary>
+		public string Sent()
+		{
+			return Wait(Device.Received, lines => lines.Length > this.read)[this.read++];
+		}
+
+		/// <summary>
+		/// Waits for a reply line and raises DataReceived for it, as the runtime does on Windows.
+		/// </summary>
+		public void Receive()
+		{
+			SerialPort serial = this.Get<SerialPort>("serial");
+			Wait(() => serial.BytesToRead, count => count > 0);
+			object e = typeof(SerialDataReceivedEventArgs).GetConstructor(Private, null, new[] { typeof(SerialData) }, null).Invoke(new object[] { SerialData.Chars });
+			typeof(SerialPort).GetMethod("OnDataReceived", Private, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(serial, new[] { e });
+		}
+
+		private static T Wait<T>(Func<T> read, Func<T, bool> ready)
+		{
+			for (int tries = 0; tries < 100; tries++)
+			{
+				T value = read();
+				if (ready(value))
+					return value;
+				Thread.Sleep(50);
+			}
+			throw new TimeoutException();
 		}
 
 		/// <summary>
@@ -37,7 +112,7 @@ namespace AVDevMgmtSDMB01.Tests
 		/// </summary>
 		public static void Answer(Action trigger, Action<Form> answer)
 		{
-			Timer timer = new Timer();
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			timer.Interval = 100;
 			timer.Tick += (sender, e) =>
 			{
@@ -58,6 +133,20 @@ namespace AVDevMgmtSDMB01.Tests
 			{
 				timer.Dispose();
 			}
+		}
+
+		/// <summary>
+		/// Answers the message box that trigger shows and returns its caption, or null if none showed.
+		/// </summary>
+		public static string Reply(Action trigger, DialogResult result)
+		{
+			string caption = null;
+			Answer(trigger, box =>
+			{
+				caption = box.Text;
+				box.DialogResult = result;
+			});
+			return caption;
 		}
 
 		public void Dispose()

@@ -17,6 +17,7 @@ namespace AVDevMgmtSDMB01.Tests
 			{
 				Assert.True(window.Form.Visible);
 				Assert.Equal(SerialPort.GetPortNames(), window.Get<ComboBox>("cbCOMPort").Items.Cast<string>());
+				Assert.Contains(Device.Port, window.Get<ComboBox>("cbCOMPort").Items.Cast<string>());
 				Assert.False(window.Get<TabControl>("tcTools").Enabled);
 			}
 		}
