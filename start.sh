@@ -12,5 +12,5 @@ gcc -shared -fPIC -o stubs/bin/ptyshim.so stubs/ptyshim.c -ldl
 python3 stubs/device.py "$port" &
 device=$!
 trap 'kill $device' EXIT
-while [ ! -e "$port" ]; do sleep 0.1; done
+while [ ! -e "$port" ] && kill -0 $device; do sleep 0.1; done
 LD_PRELOAD="$PWD/stubs/bin/ptyshim.so" mono src/bin/Release/net48/AVDevMgmtSDMB01.exe
