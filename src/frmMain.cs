@@ -178,25 +178,31 @@ namespace AVDevMgmtSDMB01
         {
             if (this.cbCOMPort.Text == "")
             {
-				MessageBox.Show("Porta COM non selezionata.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                if (this.btnConnection.Checked)
+					MessageBox.Show("Porta COM non selezionata.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				// Releases the toggle, so the next press connects.
+				this.btnConnection.Checked = false;
                 return;
             }
 
             if (this.btnConnection.Checked)
             {
 				this.btnConnection.Text = "Disconnetti";
-				// The tabs are enabled before Open, so they stay usable if Open fails. In that
-				// case RS232Send drops every command because IsOpen is false.
+				// The tabs are enabled before Open. If Open fails, releasing the toggle runs the
+				// branch below, which disables them again.
 				this.tcTools.Enabled = true;
 				this.serial.PortName = this.cbCOMPort.Text;
                 try
                 {
-					// Only IOException is caught here. Other exceptions from Open are not caught
-					// by this block.
+					// An I/O error, or the port in use by another program, is reported. Other
+					// exceptions from Open are not caught by this block.
 					this.serial.Open();
                 }
-                catch (System.IO.IOException)
-                { }
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                {
+					this.btnConnection.Checked = false;
+					MessageBox.Show("Impossibile aprire la porta " + this.serial.PortName + ".", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 			}
             else
             {
@@ -213,35 +219,45 @@ namespace AVDevMgmtSDMB01
     #endregion
 
         /// <summary>
-        /// Signature used with Control.Invoke to marshal received values onto the UI thread.
+        /// Signature used with Control.BeginInvoke to marshal received values onto the UI thread.
         /// </summary>
         private delegate void myDelegate (string obj, string value);
         /// <summary>
         /// Must run on the UI thread. obj selects the target control, and unknown keys are ignored.
         /// decimal.Parse throws on non-numeric text. Setting Value throws when the number is
-        /// outside the control's Minimum and Maximum, e.g. an H above 3840.
+        /// outside the control's Minimum and Maximum, e.g. an H above 3840. Such a value is
+        /// dropped and its field keeps its value.
         /// </summary>
         private void updateField (string obj, string value)
         {
-            switch (obj)
+            try
             {
-                case "SYS_VERS":
-					this.lblSysVersVal.Text = value;
-                    break;
-                case "RES_H":
-					this.nudOutResH.Value = decimal.Parse(value);
-                    break;
-                case "RES_V":
-					this.nudOutResV.Value = decimal.Parse(value);
-                    break;
-                case "RES_F":
-					this.nudOutResF.Value = decimal.Parse(value);
-                    break;
+                switch (obj)
+                {
+                    case "SYS_VERS":
+						this.lblSysVersVal.Text = value;
+                        break;
+                    case "RES_H":
+						this.nudOutResH.Value = decimal.Parse(value);
+                        break;
+                    case "RES_V":
+						this.nudOutResV.Value = decimal.Parse(value);
+                        break;
+                    case "RES_F":
+						this.nudOutResF.Value = decimal.Parse(value);
+                        break;
+                    case "STATUS_LOG":
+						this.statusLog.Text = value;
+                        break;
+                }
             }
+            catch (Exception)
+            { }
         }
         /// <summary>
         /// SerialPort raises this on a worker thread, not the UI thread, which is why control
-        /// updates go through Invoke.
+        /// updates go through BeginInvoke. It does not wait for the UI thread, which may be in
+        /// serial.Close waiting for this handler.
         /// </summary>
         private void serial_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -257,7 +273,7 @@ namespace AVDevMgmtSDMB01
                 {
 					// "GET VERSION:" is 12 characters long, so Substring(12) keeps only what
 					// follows the colon.
-					this.lblSysVersVal.Invoke(new myDelegate(this.updateField), new object[] { "SYS_VERS", t.Substring(12) });
+					this.lblSysVersVal.BeginInvoke(new myDelegate(this.updateField), new object[] { "SYS_VERS", t.Substring(12) });
                 }
                 else if (t.StartsWith("GET OUT RES"))
                 {
@@ -265,16 +281,15 @@ namespace AVDevMgmtSDMB01
                     // parsed[3] is 1920, parsed[4] is 1080 and parsed[5] is 60.
                     string[] parsed = t.Split(' ');
 
-					// Exceptions raised inside an Invoked call are rethrown here, so a short reply
-					// or a bad number ends up in the catch below. Fields updated before the
-					// failure keep their new values.
-					this.nudOutResH.Invoke(new myDelegate(this.updateField), new object[] { "RES_H", parsed[3] });
-					this.nudOutResV.Invoke(new myDelegate(this.updateField), new object[] { "RES_V", parsed[4] });
-					this.nudOutResF.Invoke(new myDelegate(this.updateField), new object[] { "RES_F", parsed[5] });
+					// A short reply ends up in the catch below, and fields passed on before it are
+					// still updated. A bad number leaves only its own field as it was.
+					this.nudOutResH.BeginInvoke(new myDelegate(this.updateField), new object[] { "RES_H", parsed[3] });
+					this.nudOutResV.BeginInvoke(new myDelegate(this.updateField), new object[] { "RES_V", parsed[4] });
+					this.nudOutResF.BeginInvoke(new myDelegate(this.updateField), new object[] { "RES_F", parsed[5] });
                 }
                 else
                 {
-					this.statusLog.Text = t;
+					this.status.BeginInvoke(new myDelegate(this.updateField), new object[] { "STATUS_LOG", t });
                 }
             }
             catch (Exception)

@@ -1,4 +1,5 @@
 using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,8 +62,11 @@ namespace AVDevMgmtSDMB01.Tests
 				window.Set("nudOutResF", 50);
 				window.Click("btnOutResSet");
 				window.Sent();
+				Thread writer = null;
+				window.Get<ToolStripStatusLabel>("statusLog").TextChanged += (sender, e) => writer = Thread.CurrentThread;
 				window.Receive();
 				Assert.Equal("OK SET OUT RES 1280 720 50", window.Get<ToolStripStatusLabel>("statusLog").Text);
+				Assert.Same(Thread.CurrentThread, writer);
 
 				window.Set("nudOutResH", 0);
 				window.Set("nudOutResV", 0);

@@ -20,6 +20,22 @@ namespace AVDevMgmtSDMB01.Tests
 		}
 
 		[Fact]
+		public void APortThatFailsToOpenWarnsAndLeavesTheWindowDisconnected()
+		{
+			using (MainWindow window = new MainWindow())
+			{
+				CheckBox connection = window.Get<CheckBox>("btnConnection");
+				ComboBox port = window.Get<ComboBox>("cbCOMPort");
+				// A port listed at start and unplugged since.
+				port.SelectedIndex = port.Items.Add("/dev/ttyUSB9");
+				Assert.Equal("Errore", MainWindow.Reply(() => connection.Checked = true, DialogResult.OK));
+				Assert.False(connection.Checked);
+				Assert.Equal("Connetti", connection.Text);
+				Assert.False(window.Get<TabControl>("tcTools").Enabled);
+			}
+		}
+
+		[Fact]
 		public void NoRotationAngleOrPresetWarnsAndSendsNothing()
 		{
 			using (MainWindow window = new MainWindow())
@@ -64,7 +80,7 @@ namespace AVDevMgmtSDMB01.Tests
 		}
 
 		[Fact]
-		public void AnOutOfRangeOutputReplyKeepsTheFieldsAfterTheBadOne()
+		public void AnOutOfRangeValueInTheOutputReplyLeavesOnlyItsFieldAsItWas()
 		{
 			using (MainWindow window = new MainWindow())
 			{
@@ -82,7 +98,7 @@ namespace AVDevMgmtSDMB01.Tests
 				window.Receive();
 				Assert.Equal(1920, window.Get<NumericUpDown>("nudOutResH").Value);
 				Assert.Equal(720, window.Get<NumericUpDown>("nudOutResV").Value);
-				Assert.Equal(50, window.Get<NumericUpDown>("nudOutResF").Value);
+				Assert.Equal(60, window.Get<NumericUpDown>("nudOutResF").Value);
 			}
 		}
 	}

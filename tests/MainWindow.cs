@@ -77,14 +77,24 @@ namespace AVDevMgmtSDMB01.Tests
 		}
 
 		/// <summary>
-		/// Waits for a reply line and raises DataReceived for it, as the runtime does on Windows.
+		/// Waits for a reply line and raises DataReceived for it on a worker thread, as the runtime does
+		/// on Windows, while this thread, the window's, pumps nothing: the handler must not wait for it,
+		/// or closing the port deadlocks. Then lets the window handle what the handler passed on.
 		/// </summary>
 		public void Receive()
 		{
 			SerialPort serial = this.Get<SerialPort>("serial");
 			Wait(() => serial.BytesToRead, count => count > 0);
 			object e = typeof(SerialDataReceivedEventArgs).GetConstructor(Private, null, new[] { typeof(SerialData) }, null).Invoke(new object[] { SerialData.Chars });
-			typeof(SerialPort).GetMethod("OnDataReceived", Private, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(serial, new[] { e });
+			MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", Private, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+			Thread reader = new Thread(() => raise.Invoke(serial, new[] { e }));
+			reader.Start();
+			bool returned = reader.Join(2000);
+			while (!reader.Join(50))
+				Application.DoEvents();
+			Application.DoEvents();
+			if (!returned)
+				throw new TimeoutException("DataReceived waited for the window's thread.");
 		}
 
 		private static T Wait<T>(Func<T> read, Func<T, bool> ready)
