@@ -607,7 +607,7 @@ namespace AVDevMgmtSDMB01
 			this.btnWinFreezeOn.TabIndex = 15;
 			this.btnWinFreezeOn.Text = "Abilita";
 			this.btnWinFreezeOn.UseVisualStyleBackColor = true;
-			this.btnWinFreezeOn.Click += new System.EventHandler(this.btnWinFreeze_Click);
+			this.btnWinFreezeOn.Click += new System.EventHandler(this.btnWinFreezeOn_Click);
 			// 
 			// btnWinCropEnable
 			// 
@@ -899,7 +899,7 @@ namespace AVDevMgmtSDMB01
 			this.btnVWDisable.TabIndex = 7;
 			this.btnVWDisable.Text = "Disabilita";
 			this.btnVWDisable.UseVisualStyleBackColor = true;
-			this.btnVWDisable.Click += new System.EventHandler(this.button1_Click);
+			this.btnVWDisable.Click += new System.EventHandler(this.btnVWDisable_Click);
 			// 
 			// btnVWEnable
 			// 

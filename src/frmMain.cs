@@ -85,7 +85,7 @@ namespace AVDevMgmtSDMB01
             }
 			this.RS232Send("SET WIN1 ROT " + this.cbWinRot.Text + ".");
         }
-        private void btnWinFreeze_Click(object sender, EventArgs e)
+        private void btnWinFreezeOn_Click(object sender, EventArgs e)
         {
 			this.RS232Send("SET WIN1 FREEZE ON.");
         }
@@ -158,7 +158,7 @@ namespace AVDevMgmtSDMB01
         {
 			this.RS232Send("SET LOCK OFF.");
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnVWDisable_Click(object sender, EventArgs e)
         {
 			this.RS232Send("SET WIN1 MOSAIC OFF.");
         }
