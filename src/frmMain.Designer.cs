@@ -89,9 +89,9 @@ namespace AVDevMgmtSDMB01
 		#region TAB VIDEOWALL
         private System.Windows.Forms.Button btnVWDisable;
         private System.Windows.Forms.Button btnVWEnable;
-        private System.Windows.Forms.Button lblVWDimPosSet;
+        private System.Windows.Forms.Button btnVWDimPosSet;
         private System.Windows.Forms.NumericUpDown nudVWPosV;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblVW2;
         private System.Windows.Forms.NumericUpDown nudVWPosH;
         private System.Windows.Forms.NumericUpDown nudVWDimV;
         private System.Windows.Forms.Label lblVW1;
@@ -200,9 +200,9 @@ namespace AVDevMgmtSDMB01
 			this.tpVideowall = new System.Windows.Forms.TabPage();
 			this.btnVWDisable = new System.Windows.Forms.Button();
 			this.btnVWEnable = new System.Windows.Forms.Button();
-			this.lblVWDimPosSet = new System.Windows.Forms.Button();
+			this.btnVWDimPosSet = new System.Windows.Forms.Button();
 			this.nudVWPosV = new System.Windows.Forms.NumericUpDown();
-			this.label1 = new System.Windows.Forms.Label();
+			this.lblVW2 = new System.Windows.Forms.Label();
 			this.nudVWPosH = new System.Windows.Forms.NumericUpDown();
 			this.nudVWDimV = new System.Windows.Forms.NumericUpDown();
 			this.lblVW1 = new System.Windows.Forms.Label();
@@ -874,9 +874,9 @@ namespace AVDevMgmtSDMB01
 			this.tpVideowall.Controls.Add(this.lblHelpVW);
 			this.tpVideowall.Controls.Add(this.btnVWDisable);
 			this.tpVideowall.Controls.Add(this.btnVWEnable);
-			this.tpVideowall.Controls.Add(this.lblVWDimPosSet);
+			this.tpVideowall.Controls.Add(this.btnVWDimPosSet);
 			this.tpVideowall.Controls.Add(this.nudVWPosV);
-			this.tpVideowall.Controls.Add(this.label1);
+			this.tpVideowall.Controls.Add(this.lblVW2);
 			this.tpVideowall.Controls.Add(this.nudVWPosH);
 			this.tpVideowall.Controls.Add(this.nudVWDimV);
 			this.tpVideowall.Controls.Add(this.lblVW1);
@@ -911,15 +911,15 @@ namespace AVDevMgmtSDMB01
 			this.btnVWEnable.UseVisualStyleBackColor = true;
 			this.btnVWEnable.Click += new System.EventHandler(this.btnVWEnable_Click);
 			// 
-			// lblVWDimPosSet
+			// btnVWDimPosSet
 			// 
-			this.lblVWDimPosSet.Location = new System.Drawing.Point(209, 31);
-			this.lblVWDimPosSet.Name = "lblVWDimPosSet";
-			this.lblVWDimPosSet.Size = new System.Drawing.Size(75, 23);
-			this.lblVWDimPosSet.TabIndex = 5;
-			this.lblVWDimPosSet.Text = "Configura";
-			this.lblVWDimPosSet.UseVisualStyleBackColor = true;
-			this.lblVWDimPosSet.Click += new System.EventHandler(this.lblVWDimPosSet_Click);
+			this.btnVWDimPosSet.Location = new System.Drawing.Point(209, 31);
+			this.btnVWDimPosSet.Name = "btnVWDimPosSet";
+			this.btnVWDimPosSet.Size = new System.Drawing.Size(75, 23);
+			this.btnVWDimPosSet.TabIndex = 5;
+			this.btnVWDimPosSet.Text = "Configura";
+			this.btnVWDimPosSet.UseVisualStyleBackColor = true;
+			this.btnVWDimPosSet.Click += new System.EventHandler(this.btnVWDimPosSet_Click);
 			// 
 			// nudVWPosV
 			// 
@@ -944,14 +944,14 @@ namespace AVDevMgmtSDMB01
             0,
             0});
 			// 
-			// label1
+			// lblVW2
 			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(126, 65);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(10, 13);
-			this.label1.TabIndex = 6;
-			this.label1.Text = ",";
+			this.lblVW2.AutoSize = true;
+			this.lblVW2.Location = new System.Drawing.Point(126, 65);
+			this.lblVW2.Name = "lblVW2";
+			this.lblVW2.Size = new System.Drawing.Size(10, 13);
+			this.lblVW2.TabIndex = 6;
+			this.lblVW2.Text = ",";
 			// 
 			// nudVWPosH
 			// 

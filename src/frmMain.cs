@@ -89,7 +89,7 @@ namespace AVDevMgmtSDMB01
         {
 			this.RS232Send("SET WIN1 FREEZE ON.");
         }
-        private void lblVWDimPosSet_Click(object sender, EventArgs e)
+        private void btnVWDimPosSet_Click(object sender, EventArgs e)
         {
 			// Sends the wall size first, then the tile position, e.g. a 4x2 wall at tile 3,1 gives
 			// "SET WIN1 MOSAIC 4 2 3 1.".

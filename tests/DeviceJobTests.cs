@@ -149,7 +149,7 @@ namespace AVDevMgmtSDMB01.Tests
 				window.Set("nudVWDimV", 2);
 				window.Set("nudVWPosH", 3);
 				window.Set("nudVWPosV", 1);
-				window.Click("lblVWDimPosSet");
+				window.Click("btnVWDimPosSet");
 				Assert.Equal("SET WIN1 MOSAIC 4 2 3 1.", window.Sent());
 				window.Click("btnVWEnable");
 				Assert.Equal("SET WIN1 MOSAIC ON.", window.Sent());

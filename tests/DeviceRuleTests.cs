@@ -74,7 +74,7 @@ namespace AVDevMgmtSDMB01.Tests
 				window.Set("nudVWPosV", 12);
 				window.Set("nudVWDimH", 4);
 				window.Set("nudVWDimV", 2);
-				window.Click("lblVWDimPosSet");
+				window.Click("btnVWDimPosSet");
 				Assert.Equal("SET WIN1 MOSAIC 4 2 4 2.", window.Sent());
 			}
 		}
