@@ -221,7 +221,7 @@ namespace AVDevMgmtSDMB01
         /// <summary>
         /// Signature used with Control.BeginInvoke to marshal received values onto the UI thread.
         /// </summary>
-        private delegate void myDelegate (string obj, string value);
+        private delegate void updateFieldDelegate (string obj, string value);
         /// <summary>
         /// Must run on the UI thread. obj selects the target control, and unknown keys are ignored.
         /// decimal.Parse throws on non-numeric text. Setting Value throws when the number is
@@ -267,29 +267,29 @@ namespace AVDevMgmtSDMB01
             {
                 // ReadLine blocks until the port's NewLine sequence arrives, so one event handles
                 // at most one reply line. Any text still in the buffer waits for the next event.
-                string t = sp.ReadLine();
+                string reply = sp.ReadLine();
 
-                if (t.StartsWith("GET VERSION:"))
+                if (reply.StartsWith("GET VERSION:"))
                 {
 					// "GET VERSION:" is 12 characters long, so Substring(12) keeps only what
 					// follows the colon.
-					this.lblSysVersVal.BeginInvoke(new myDelegate(this.updateField), new object[] { "SYS_VERS", t.Substring(12) });
+					this.lblSysVersVal.BeginInvoke(new updateFieldDelegate(this.updateField), new object[] { "SYS_VERS", reply.Substring(12) });
                 }
-                else if (t.StartsWith("GET OUT RES"))
+                else if (reply.StartsWith("GET OUT RES"))
                 {
                     // Tokens 0 to 2 are "GET", "OUT" and "RES". For "GET OUT RES 1920 1080 60",
                     // parsed[3] is 1920, parsed[4] is 1080 and parsed[5] is 60.
-                    string[] parsed = t.Split(' ');
+                    string[] parsed = reply.Split(' ');
 
 					// A short reply ends up in the catch below, and fields passed on before it are
 					// still updated. A bad number leaves only its own field as it was.
-					this.nudOutResH.BeginInvoke(new myDelegate(this.updateField), new object[] { "RES_H", parsed[3] });
-					this.nudOutResV.BeginInvoke(new myDelegate(this.updateField), new object[] { "RES_V", parsed[4] });
-					this.nudOutResF.BeginInvoke(new myDelegate(this.updateField), new object[] { "RES_F", parsed[5] });
+					this.nudOutResH.BeginInvoke(new updateFieldDelegate(this.updateField), new object[] { "RES_H", parsed[3] });
+					this.nudOutResV.BeginInvoke(new updateFieldDelegate(this.updateField), new object[] { "RES_V", parsed[4] });
+					this.nudOutResF.BeginInvoke(new updateFieldDelegate(this.updateField), new object[] { "RES_F", parsed[5] });
                 }
                 else
                 {
-					this.status.BeginInvoke(new myDelegate(this.updateField), new object[] { "STATUS_LOG", t });
+					this.status.BeginInvoke(new updateFieldDelegate(this.updateField), new object[] { "STATUS_LOG", reply });
                 }
             }
             catch (Exception)
